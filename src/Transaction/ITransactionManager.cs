@@ -11,7 +11,7 @@ namespace IO.Prisavio.Client.Transaction {
 	public interface ITransactionManager : global::IO.Prisavio.Client.IManager, global::IO.Prisavio.Client.ILogProvider, IJavaObject, IDisposable, global::IO.Prisavio.Client.IRequests, global::Java.Lang.IIterable, IJavaPeerable, global::Kotlin.Jvm.Internal.Markers.IKMappedMarker
 	{
 		[Register ("options", "(Lio/prisavio/client/Request;)Lio/prisavio/client/transaction/TransactionRequestOptions;", "GetOptions_Lio_prisavio_client_Request_Handler:IO.Prisavio.Client.Transaction.ITransactionManagerInvoker, prisavio-client-xamarin")]
-		IO.Prisavio.Client.IRequestOptions Options (IO.Prisavio.Client.IRequest request);
+		IO.Prisavio.Client.Transaction.ITransactionRequestOptions Options (IO.Prisavio.Client.IRequest request);
 		/// <summary>
 		/// Maps to a Java method returning a primitive boolean, per the trailing Z in the
 		/// signature.

@@ -94,7 +94,8 @@ namespace IO.Prisavio.Client.Transaction {
 #pragma warning restore 0169
 
 		IntPtr id_options_Lio_prisavio_client_Request_;
-		public unsafe global::IO.Prisavio.Client.Transaction.IRequestOptions Options (global::IO.Prisavio.Client.IRequest request)
+		global::IO.Prisavio.Client.IRequestOptions global::IO.Prisavio.Client.IManager.Options (global::IO.Prisavio.Client.IRequest request) => Options (request);
+		public unsafe global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions Options (global::IO.Prisavio.Client.IRequest request)
 		{
 			// The method ID is looked up on the first call only and cached per instance; it stays
 			// valid as long as class_ref holds the class.
@@ -104,7 +105,7 @@ namespace IO.Prisavio.Client.Transaction {
 			__args [0] = new JValue (request);
 			// TransferLocalRef hands the returned local ref to the wrapper, which releases it, so
 			// no extra DeleteLocalRef is needed here.
-			global::IO.Prisavio.Client.Transaction.IRequestOptions __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.IRequestOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_options_Lio_prisavio_client_Request_, __args), JniHandleOwnership.TransferLocalRef);
+			global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_options_Lio_prisavio_client_Request_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 

@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Prisavio.Client.Config {
+
+	[Register ("io/prisavio/client/config/ConfigManager", "", "IO.Prisavio.Client.Config.IConfigManagerInvoker")]
+	public partial interface IConfigManager : global::IO.Prisavio.Client.IManager, IJavaObject, IJavaPeerable {
+		[Register ("clobber", "(Lio/prisavio/client/domain/PrisavioCredentials;)V", "GetClobber_Lio_prisavio_client_domain_PrisavioCredentials_Handler:IO.Prisavio.Client.Config.IConfigManagerInvoker, prisavio-client-xamarin")]
+		void Clobber (global::IO.Prisavio.Client.Domain.PrisavioCredentials credentials);
+
+		[Register ("requestFor", "(Lio/prisavio/client/config/ConfigAction;Ljava/lang/Long;Lkotlin/jvm/functions/Function1;)Z", "GetRequestFor_Lio_prisavio_client_config_ConfigAction_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_Handler:IO.Prisavio.Client.Config.IConfigManagerInvoker, prisavio-client-xamarin")]
+		bool RequestFor (global::IO.Prisavio.Client.Config.IConfigAction p0, global::Java.Lang.Long? p1, global::Kotlin.Jvm.Functions.IFunction1? p2);
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Prisavio client SDK (io.prisavio.client.domain.Scheme, wrapped by the binding), which can't be had here.
+package io.prisavio.client.domain;
+
+public record Scheme(String name) {
+    public String toString() { return name; }
+}
