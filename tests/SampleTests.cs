@@ -25,10 +25,16 @@ namespace Prisavio.Tests
 			Assert.Contains ("Transaction terminal, batch, and audit number: (T-1001, 0007, ", lines [5]);
 			Assert.Equal ("Transaction aid: (A0000000031010, VISA CREDIT, VISA)", lines [6]);
 			Assert.Equal ("Transaction purchase for 1250 DKK", lines [7]);
-			Assert.Equal ("Transaction amount display iso code:        DENMARK = da_DK: '12,50\u00a0DKK'", lines [8]);
-			Assert.Equal ("Transaction amount display symbol:          DENMARK = da_DK: '12,50\u00a0kr.'", lines [9]);
-			Assert.Equal ("Transaction amount display no currency:     DENMARK = da_DK: '12,50'", lines [10]);
-			Assert.Equal ("Transaction amount localised currency name: DENMARK = da_DK: 'dansk krone'", lines [11]);
+			// The sample shows amounts for the default country, Denmark when the machine's locale names none.
+			var country = IO.Prisavio.Client.Domain.Country.DefaultCountry (IO.Prisavio.Client.Domain.Country.Denmark);
+			var shown = $"{country} = {country.Locale ()}: '";
+			var amount = new IO.Prisavio.Client.Domain.Amount (1250, "DKK");
+			Assert.Equal ("Transaction amount display iso code:        " + shown + amount.ForDisplay (country.Locale (), 1) + "'", lines [8]);
+			Assert.Equal ("Transaction amount display symbol:          " + shown + amount.ForDisplay (country.Locale (), 2) + "'", lines [9]);
+			Assert.Equal ("Transaction amount display no currency:     " + shown + amount.ForDisplay (country.Locale (), 0) + "'", lines [10]);
+			Assert.StartsWith ("Transaction amount localised currency name: " + shown, lines [11]);
+			if (country.Equals (IO.Prisavio.Client.Domain.Country.Denmark))
+				Assert.Equal (new [] { "'12,50\u00a0DKK'", "'12,50\u00a0kr.'", "'12,50'", "'dansk krone'" }, lines.Skip (8).Take (4).Select (l => l.Substring (l.IndexOf ('\''))));
 			Assert.Equal ("Transaction loyalty id, receipt id, and scheme: (L-77, RC-1001, VISA)", lines [13]);
 			Assert.Equal ("Transaction state: APPROVED", lines [14]);
 			Assert.StartsWith ("Transaction json: {", lines [15]);
