@@ -9,10 +9,6 @@ namespace IO.Prisavio.Client {
 		string Id {
 			[Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:IO.Prisavio.Client.IRequestInvoker, prisavio-client-xamarin")] get;
 		}
-
-		global::Java.Lang.Long RequestCode {
-			[Register ("getRequestCode", "()Ljava/lang/Long;", "GetGetRequestCodeHandler:IO.Prisavio.Client.IRequestInvoker, prisavio-client-xamarin")] get;
-		}
 	}
 
 	[global::Android.Runtime.Register ("io/prisavio/client/Request", DoNotGenerateAcw=true)]
@@ -66,13 +62,5 @@ namespace IO.Prisavio.Client {
 			}
 		}
 
-		IntPtr id_getRequestCode;
-		public unsafe global::Java.Lang.Long RequestCode {
-			get {
-				if (id_getRequestCode == IntPtr.Zero)
-					id_getRequestCode = JNIEnv.GetMethodID (class_ref, "getRequestCode", "()Ljava/lang/Long;");
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod (Handle, id_getRequestCode), JniHandleOwnership.TransferLocalRef);
-			}
-		}
 	}
 }

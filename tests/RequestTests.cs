@@ -53,7 +53,7 @@ namespace Prisavio.Tests
 			Assert.Equal (("PURCHASE", "APPROVED"), (t.Type.Name (), t.State.Name ()));
 			Assert.Equal (("L-77", "RC-1001", "VISA"), (t.LoyaltyId.ToString (), t.ReceiptId.ToString (), t.Scheme.ToString ()));
 			Assert.Equal (new System.DateTimeOffset (2024, 5, 1, 10, 15, 30, System.TimeSpan.Zero).ToUnixTimeMilliseconds (), t.Date);
-			Assert.NotNull (t.PosReferenceNumber + t.BatchNumber + t.AuditNumber + t.PartialPan + t.Acquirer);
+			Assert.Equal (("POS-1", "0007", "000101", "************1234", "Nets"), (t.PosReferenceNumber, t.BatchNumber, t.AuditNumber, t.PartialPan, t.Acquirer.ToString ()));
 			Assert.Contains ("\"requestId\":\"R-1001\"", t.ToOutput (OutputTypes.Json).ToString ());
 			Assert.Contains (all, x => x.RequestId == null);
 		}

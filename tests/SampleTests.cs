@@ -39,7 +39,7 @@ namespace Prisavio.Tests
 			Assert.Equal ("Transaction state: APPROVED", lines [14]);
 			Assert.StartsWith ("Transaction json: {", lines [15]);
 			Assert.Equal (3, lines.Count (l => l.StartsWith ("Receipt of R-100")));
-			Assert.Contains (lines, l => l.StartsWith ("Receipt of R-1001 in da_DK: {"));
+			Assert.Contains (lines, l => l.StartsWith ($"Receipt of R-1001 in {country.Locale ()}: {{"));
 		}
 
 		[Fact]

@@ -14,11 +14,11 @@ namespace IO.Prisavio.Client
 		}
 
 		/// <summary>
-		/// An OutputType that hands the function the record as its most specific bound interface.
+		/// An OutputType that hands the function a transaction or failure as its bound interface.
 		/// </summary>
 		sealed class FuncOutputType : global::Java.Lang.Object, IOutputType
 		{
-			static IntPtr transaction_class, failure_class, receipt_class, batch_class, store_class, options_class;
+			static IntPtr transaction_class, failure_class;
 
 			readonly Func<IOutput, int?, string, global::Java.Lang.Object> func;
 
@@ -46,14 +46,6 @@ namespace IO.Prisavio.Client
 					return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Domain.ITransaction> (h, JniHandleOwnership.DoNotTransfer);
 				if (Is (h, "io/prisavio/client/Failure", ref failure_class))
 					return global::Java.Lang.Object.GetObject<IFailure> (h, JniHandleOwnership.DoNotTransfer);
-				if (Is (h, "io/prisavio/client/domain/Receipt", ref receipt_class))
-					return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Domain.IReceipt> (h, JniHandleOwnership.DoNotTransfer);
-				if (Is (h, "io/prisavio/client/domain/Batch", ref batch_class))
-					return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Domain.IBatch> (h, JniHandleOwnership.DoNotTransfer);
-				if (Is (h, "io/prisavio/client/domain/Store", ref store_class))
-					return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Domain.IStore> (h, JniHandleOwnership.DoNotTransfer);
-				if (Is (h, "io/prisavio/client/transaction/TransactionRequestOptions", ref options_class))
-					return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions> (h, JniHandleOwnership.DoNotTransfer);
 				return output;
 			}
 		}

@@ -7,47 +7,4 @@ namespace IO.Prisavio.Client.Domain {
 	[Register ("io/prisavio/client/domain/Pos", "", "IO.Prisavio.Client.Domain.IPosInvoker")]
 	public partial interface IPos : IJavaObject, IJavaPeerable {
 	}
-
-	[global::Android.Runtime.Register ("io/prisavio/client/domain/Pos", DoNotGenerateAcw=true)]
-	internal partial class IPosInvoker : global::Java.Lang.Object, IPos {
-		static IntPtr java_class_ref = JNIEnv.FindClass ("io/prisavio/client/domain/Pos");
-
-		IntPtr class_ref;
-
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (IPosInvoker); }
-		}
-
-		public static new IPos GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return global::Java.Lang.Object.GetObject<IPos> (handle, transfer);
-		}
-
-		static IntPtr Validate (IntPtr handle)
-		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "io.prisavio.client.domain.Pos"));
-			return handle;
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			if (this.class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (this.class_ref);
-			this.class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
-
-		public IPosInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
-			JNIEnv.DeleteLocalRef (local_ref);
-		}
-	}
 }

@@ -19,9 +19,7 @@ namespace Java.Interop
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor)]
 	public sealed class JavaTypeParametersAttribute : Attribute
 	{
-		public JavaTypeParametersAttribute (string [] typeParameters) => TypeParameters = typeParameters;
-
-		public string [] TypeParameters { get; }
+		public JavaTypeParametersAttribute (string [] typeParameters) {}
 	}
 
 	public interface IJavaPeerable
@@ -35,7 +33,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable
@@ -78,23 +75,14 @@ namespace Android.Runtime
 	public struct JValue
 	{
 		[FieldOffset (0)] byte z;
-		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (IntPtr value) : this () => l = value;
 		public JValue (int value) : this () => i = value;
 		public JValue (long value) : this () => j = value;
 		public JValue (bool value) : this () => z = value ? (byte) 1 : (byte) 0;
-		public JValue (double value) : this () => d = value;
-		public JValue (char value) : this () => c = value;
-		public JValue (short value) : this () => s = value;
-		public JValue (float value) : this () => f = value;
-		public JValue (byte value) : this () => z = value;
 		public JValue (IJavaObject value) : this () => l = value == null ? IntPtr.Zero : value.Handle;
 	}
 #pragma warning restore 414
@@ -218,7 +206,6 @@ namespace Android.Runtime
 		// Indices in the JNI function table (jni.h); each Call<Type>MethodA has its CallStatic form 80 on.
 		static IntPtr CallL (int i, IntPtr o, IntPtr m, JValue* a) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn (e) [i]) (e, o, m, a); Check (e); return r; }
 		static bool CallZ (int i, IntPtr o, IntPtr m, JValue* a) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn (e) [i]) (e, o, m, a); Check (e); return r != 0; }
-		static char CallC (int i, IntPtr o, IntPtr m, JValue* a) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, char>) Fn (e) [i]) (e, o, m, a); Check (e); return r; }
 		static int CallI (int i, IntPtr o, IntPtr m, JValue* a) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Fn (e) [i]) (e, o, m, a); Check (e); return r; }
 		static long CallJ (int i, IntPtr o, IntPtr m, JValue* a) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) Fn (e) [i]) (e, o, m, a); Check (e); return r; }
 		static double CallD (int i, IntPtr o, IntPtr m, JValue* a) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, double>) Fn (e) [i]) (e, o, m, a); Check (e); return r; }
@@ -231,14 +218,10 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => CallI (51, jobject, jmethod, null);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => CallI (51, jobject, jmethod, parms);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => CallJ (54, jobject, jmethod, null);
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => CallJ (54, jobject, jmethod, parms);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => CallD (60, jobject, jmethod, null);
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => CallD (60, jobject, jmethod, parms);
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallV (63, jobject, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => CallV (63, jobject, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallL (116, jclass, jmethod, null);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallL (116, jclass, jmethod, parms);
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => CallZ (119, jclass, jmethod, null);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallZ (119, jclass, jmethod, parms);
 
 		/// <summary>A global reference to the class ('/' or '.' separated name).</summary>
@@ -315,8 +298,6 @@ namespace Android.Runtime
 		{
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				DeleteLocalRef (handle);
-			else if (transfer == JniHandleOwnership.TransferGlobalRef)
-				DeleteGlobalRef (handle);
 		}
 
 		// Start allocates the Java object, Finish runs its constructor.
@@ -374,9 +355,7 @@ namespace Android.Runtime
 		}
 
 		// Get<Primitive>ArrayRegion; New<Primitive>Array is 24 entries before, Set<Primitive>ArrayRegion 8 after.
-		static int Region (Type t) =>
-			t == typeof (bool) ? 199 : t == typeof (byte) || t == typeof (sbyte) ? 200 : t == typeof (char) ? 201 : t == typeof (short) ? 202 :
-			t == typeof (int) ? 203 : t == typeof (long) ? 204 : t == typeof (float) ? 205 : t == typeof (double) ? 206 : 0;
+		static int Region (Type t) => t == typeof (byte) ? 200 : t == typeof (char) ? 201 : t == typeof (int) ? 203 : 0;
 
 		static void CopyRegion (int i, IntPtr array, Array values)
 		{
@@ -404,10 +383,8 @@ namespace Android.Runtime
 
 		public static IntPtr NewArray (byte [] array) => NewPrimitiveArray (array);
 		public static IntPtr NewArray (char [] array) => NewPrimitiveArray (array);
-		public static IntPtr NewArray (int [] array) => NewPrimitiveArray (array);
 		public static void CopyArray (IntPtr src, byte [] dest) => CopyRegion (200, src, dest);
 		public static void CopyArray (IntPtr src, char [] dest) => CopyRegion (201, src, dest);
-		public static void CopyArray (IntPtr src, int [] dest) => CopyRegion (203, src, dest);
 
 		static IntPtr Element (IntPtr array, int index) { IntPtr e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) Fn (e) [173]) (e, array, index); Check (e); return r; }
 
@@ -456,52 +433,24 @@ namespace Android.Runtime
 			null => IntPtr.Zero,
 			IJavaObject o => ToLocalJniHandle (o),
 			string s => NewString (s),
-			bool z => Box ("java/lang/Boolean", "Z", new JValue (z)),
 			int i => Box ("java/lang/Integer", "I", new JValue (i)),
 			long j => Box ("java/lang/Long", "J", new JValue (j)),
-			double d => Box ("java/lang/Double", "D", new JValue (d)),
-			float f => Box ("java/lang/Float", "F", new JValue (f)),
-			short s => Box ("java/lang/Short", "S", new JValue (s)),
-			byte b => Box ("java/lang/Byte", "B", new JValue (b)),
-			char c => Box ("java/lang/Character", "C", new JValue (c)),
 			_ => NewString (value.ToString ()!),
 		};
 
 		static IntPtr Box (string cls, string type, JValue v) => CallL (116, Cls (cls), M (cls, "valueOf", "(" + type + ")L" + cls + ";", true), &v);
 
-		/// <summary>A Java reference as a value of type t (string, primitive, array, Java object).</summary>
+		/// <summary>A Java reference as a value of type t (IntPtr, string, Java object).</summary>
 		internal static object? FromJava (IntPtr h, Type t, JniHandleOwnership transfer)
 		{
-			Type? underlying = Nullable.GetUnderlyingType (t);
-			if (h == IntPtr.Zero)
-				return t.IsValueType && underlying == null ? Activator.CreateInstance (t) : null;
-			t = underlying ?? t;
 			if (t == typeof (IntPtr))
 				return h;
 			if (t == typeof (string))
 				return GetString (h, transfer);
-			if (t.IsArray)
-				return GetArray (h, transfer, t.GetElementType ()!);
 			if (t == typeof (object) || typeof (IJavaObject).IsAssignableFrom (t))
 				return GetPeer (h, transfer, t == typeof (object) ? typeof (global::Java.Lang.Object) : t);
-			try {
-				if (t == typeof (bool))
-					return CallZ (39, h, M ("java/lang/Boolean", "booleanValue", "()Z"), null);
-				if (t == typeof (char))
-					return CallC (45, h, M ("java/lang/Character", "charValue", "()C"), null);
-				if (t == typeof (long))
-					return CallJ (54, h, M ("java/lang/Number", "longValue", "()J"), null);
-				if (t == typeof (double) || t == typeof (float)) {
-					double d = CallD (60, h, M ("java/lang/Number", "doubleValue", "()D"), null);
-					return t == typeof (float) ? (float) d : d;
-				}
-				if (!t.IsPrimitive)
-					throw new NotSupportedException ("No conversion of a Java object to " + t);
-				int i = CallI (51, h, M ("java/lang/Number", "intValue", "()I"), null);
-				return t == typeof (short) ? (short) i : t == typeof (byte) ? (byte) i : t == typeof (sbyte) ? (sbyte) i : (object) i;
-			} finally {
-				Release (h, transfer);
-			}
+			Release (h, transfer);
+			throw new NotSupportedException ("No conversion of a Java object to " + t);
 		}
 
 		// ---- cached classes and ids, and calls by name (used by the stand-in types of this assembly) ----
@@ -547,7 +496,6 @@ namespace Android.Runtime
 				case 'Z': return (T) (object) CallZ (39 + offset, target, id, a);
 				case 'I': return (T) (object) CallI (51 + offset, target, id, a);
 				case 'J': return (T) (object) CallJ (54 + offset, target, id, a);
-				case 'D': return (T) (object) CallD (60 + offset, target, id, a);
 				default: return (T?) FromJava (CallL (36 + offset, target, id, a), typeof (T), JniHandleOwnership.TransferLocalRef);
 				}
 			} finally {
@@ -567,7 +515,6 @@ namespace Android.Runtime
 					bool z => new JValue (z),
 					int n => new JValue (n),
 					long l => new JValue (l),
-					double d => new JValue (d),
 					object v => throw new ArgumentException ("No JNI argument for " + v.GetType ()),
 				};
 			}

@@ -45,7 +45,7 @@ namespace Java.Lang
 		{
 			if (value == IntPtr.Zero)
 				return;
-			handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : JNIEnv.NewGlobalRef (value);
+			handle = JNIEnv.NewGlobalRef (value);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				JNIEnv.DeleteLocalRef (value);
 		}
@@ -115,9 +115,6 @@ namespace Java.Lang
 
 		public static implicit operator Object? (string? value) => From (value);
 		public static implicit operator Object (int value) => From (value)!;
-		public static implicit operator Object (long value) => From (value)!;
-		public static implicit operator Object (bool value) => From (value)!;
-		public static implicit operator Object (double value) => From (value)!;
 	}
 
 	/// <summary>A Java exception (or error) as a managed exception; Message and ToString are Java's toString().</summary>
@@ -128,7 +125,7 @@ namespace Java.Lang
 
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (JNIEnv.Call<string> (handle, "java/lang/Object", "toString", "()Ljava/lang/String;"))
 		{
-			this.handle = transfer == JniHandleOwnership.TransferGlobalRef ? handle : JNIEnv.NewGlobalRef (handle);
+			this.handle = JNIEnv.NewGlobalRef (handle);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				JNIEnv.DeleteLocalRef (handle);
 		}
@@ -174,8 +171,6 @@ namespace Java.Lang
 	public sealed class Integer : Object
 	{
 		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		public Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Create ("(I)V", value);
 
 		public int IntValue () => JNIEnv.Call<int> (Handle, "java/lang/Integer", "intValue", "()I");
 	}

@@ -18,8 +18,6 @@ namespace Java.Util
 		public static Currency GetInstance (string currencyCode) =>
 			JNIEnv.CallStatic<Currency> ("java/util/Currency", "getInstance", "(Ljava/lang/String;)Ljava/util/Currency;", currencyCode)!;
 
-		public string CurrencyCode => JNIEnv.Call<string> (Handle, "java/util/Currency", "getCurrencyCode", "()Ljava/lang/String;")!;
-
 		public string GetDisplayName (Locale locale) =>
 			JNIEnv.Call<string> (Handle, "java/util/Currency", "getDisplayName", "(Ljava/util/Locale;)Ljava/lang/String;", locale)!;
 	}
@@ -34,8 +32,6 @@ namespace Java.Util
 
 		public Locale (string language, string country) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
 			Create ("(Ljava/lang/String;Ljava/lang/String;)V", language, country);
-
-		public static Locale Default => JNIEnv.CallStatic<Locale> ("java/util/Locale", "getDefault", "()Ljava/util/Locale;")!;
 	}
 
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
@@ -87,8 +83,6 @@ namespace Java.Util.Concurrent
 		internal TimeUnit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public static TimeUnit Milliseconds => JNIEnv.GetStatic<TimeUnit> ("java/util/concurrent/TimeUnit", "MILLISECONDS", "Ljava/util/concurrent/TimeUnit;")!;
-
-		public static TimeUnit Seconds => JNIEnv.GetStatic<TimeUnit> ("java/util/concurrent/TimeUnit", "SECONDS", "Ljava/util/concurrent/TimeUnit;")!;
 	}
 
 	[Register ("java/util/concurrent/ConcurrentHashMap", DoNotGenerateAcw = true)]
