@@ -115,10 +115,7 @@ public final class AppData {
 
     StoreRecord store() { return store; }
 
-    boolean accepts(PrisavioCredentials c) {
-        for (PrisavioCredentials a : credentials) if (a.getKey().equals(c.getKey()) && a.getPin().equals(c.getPin())) return true;
-        return false;
-    }
+    boolean accepts(PrisavioCredentials c) { return credentials.contains(c); }
 
     List<Transaction> transactions(Tier tier) { return transactions.stream().filter(t -> tier == null || t.getOrigin() == tier).toList(); }
 

@@ -24,8 +24,4 @@ public class Intent {
     public String getStringExtra(String name) {
         return extras.get(name) instanceof String s ? s : null;
     }
-
-    public boolean hasExtra(String name) {
-        return extras.containsKey(name);
-    }
 }

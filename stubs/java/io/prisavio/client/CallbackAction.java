@@ -21,6 +21,4 @@ public abstract class CallbackAction<R> implements Action<R>, RequestHandler, Pr
     /** Nothing to prepare by default; the app reads what it needs from the action. */
     public void onRequest(Request request) {
     }
-
-    public String toString() { return getClass().getSimpleName(); }
 }

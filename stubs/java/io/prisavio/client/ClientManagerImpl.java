@@ -173,8 +173,6 @@ public final class ClientManagerImpl implements ClientManager {
         return all;
     }
 
-    public String toString() { return "ClientManager[" + app + "]"; }
-
     /** A client: its options, log and managers. */
     public static final class ClientImpl implements Client {
         private final ClientManagerImpl owner;

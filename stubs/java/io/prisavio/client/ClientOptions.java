@@ -9,7 +9,6 @@ public class ClientOptions {
     private final ConnectionHandler connectionHandler;
     private final FailureHandler failureHandler;
     private final RequestHandler requestHandler;
-    private final ClientStickiness stickiness;
     private final Function1<? super String, Unit> log;
 
     public ClientOptions(ConnectionHandler connectionHandler, FailureHandler failureHandler, RequestHandler requestHandler,
@@ -17,14 +16,12 @@ public class ClientOptions {
         this.connectionHandler = connectionHandler;
         this.failureHandler = failureHandler;
         this.requestHandler = requestHandler;
-        this.stickiness = stickiness;
         this.log = log;
     }
 
     public ConnectionHandler getConnectionHandler() { return connectionHandler; }
     public FailureHandler getFailureHandler() { return failureHandler; }
     public RequestHandler getRequestHandler() { return requestHandler; }
-    public ClientStickiness getStickiness() { return stickiness; }
     /** Receives each formatted log line; null sends lines to System.out. */
     public Function1<? super String, Unit> getLog() { return log; }
 }

@@ -3,8 +3,6 @@ package io.prisavio.client;
 
 /** Describes the connected payment app. */
 public interface Descriptor {
-    String name();
-
     String version();
 
     String fullVersion();

@@ -13,15 +13,9 @@ public final class PrisavioCredentials {
         this.pin = Objects.requireNonNull(pin, "pin");
     }
 
-    public String getKey() { return key; }
-
-    public String getPin() { return pin; }
-
     @Override public boolean equals(Object o) {
         return o instanceof PrisavioCredentials && key.equals(((PrisavioCredentials) o).key) && pin.equals(((PrisavioCredentials) o).pin);
     }
 
     @Override public int hashCode() { return Objects.hash(key, pin); }
-
-    @Override public String toString() { return "PrisavioCredentials(key=" + key + ", pin=****)"; }
 }

@@ -30,8 +30,6 @@ public final class GetReceipt extends CallbackAction<Receipt> implements Transac
             o.setCardHolderLocale(locale);
     }
 
-    public String toString() { return "GetReceipt(" + requestId + ", " + locale + ")"; }
-
     public static final class Caller {
         private Caller() {
         }

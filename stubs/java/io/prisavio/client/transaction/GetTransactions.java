@@ -22,8 +22,6 @@ public final class GetTransactions extends CallbackAction<List<Transaction>> imp
 
     public Tier getTier() { return tier; }
 
-    public String toString() { return "GetTransactions(" + tier + ")"; }
-
     public static final class Caller {
         private Caller() {
         }

@@ -50,10 +50,5 @@ public interface TransactionRequestOptions extends RequestOptions, Output, Pos {
         public void setCardHolderLocale(Locale locale) { cardHolderLocale = locale; }
         public Tier getReceipt() { return receipt; }
         public void setReceipt(Tier tier) { receipt = tier; }
-
-        public String toString() {
-            return "TransactionRequestOptions[amountIsoCodes=" + amountIsoCodes + ", appText=" + appText + ", appTitle=" + appTitle
-                    + ", batchType=" + batchType + ", cardHolderLocale=" + cardHolderLocale + ", receipt=" + receipt + "]";
-        }
     }
 }
