@@ -91,6 +91,12 @@ public final class Amount implements Comparable<Amount> {
         return format.format(decimal()).replaceAll("(?<=\\p{L})(?=\\d)|(?<=\\d)(?=\\p{L})", "\u00a0");
     }
 
+    @Override public boolean equals(Object o) {
+        return o instanceof Amount && f == ((Amount) o).f && g.equals(((Amount) o).g);
+    }
+
+    @Override public int hashCode() { return Objects.hash(f, g); }
+
     /** e.g. "12.50 DKK". */
     @Override public String toString() { return decimal().toPlainString() + " " + g.getCurrencyCode(); }
 }
