@@ -422,12 +422,15 @@ namespace IO.Prisavio.Client {
 			// The managed string becomes a new Java string as a local reference owned by this
 			// method.
 			IntPtr native_reason = JNIEnv.NewString (reason);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_reason);
-			JNIEnv.CallVoidMethod  (Handle, id_disconnect_Ljava_lang_String_, __args);
-			// The temporary string is released once the call returns, so repeated disconnects do
-			// not build up local references.
-			JNIEnv.DeleteLocalRef (native_reason);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_reason);
+				JNIEnv.CallVoidMethod  (Handle, id_disconnect_Ljava_lang_String_, __args);
+			} finally {
+				// The temporary string is released whether the call returns or throws, so repeated
+				// disconnects do not build up local references.
+				JNIEnv.DeleteLocalRef (native_reason);
+			}
 		}
 
 		static Delegate cb_DisposeClient;
@@ -649,13 +652,16 @@ namespace IO.Prisavio.Client {
 			if (id_processed_Ljava_lang_String_ == IntPtr.Zero)
 				id_processed_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "processed", "(Ljava/lang/String;)Lio/prisavio/client/Processed;");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			IProcessed __ret = global::Java.Lang.Object.GetObject<IProcessed> (JNIEnv.CallObjectMethod  (Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			// The result wrapper does not depend on the argument reference, so deleting it here is
-			// independent of the returned object.
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				IProcessed __ret = global::Java.Lang.Object.GetObject<IProcessed> (JNIEnv.CallObjectMethod  (Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// The result wrapper does not depend on the argument reference, so deleting it here is
+				// independent of the returned object.
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate cb_requested;
@@ -710,12 +716,15 @@ namespace IO.Prisavio.Client {
 			if (id_requested_Ljava_lang_String_ == IntPtr.Zero)
 				id_requested_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requested", "(Ljava/lang/String;)Lio/prisavio/client/Request;");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			IRequest __ret = global::Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod  (Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			// The temporary id string is released after use, as in Processed.
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				IRequest __ret = global::Java.Lang.Object.GetObject<IRequest> (JNIEnv.CallObjectMethod  (Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// The temporary id string is released after use, as in Processed.
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 	}
 }

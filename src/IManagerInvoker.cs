@@ -221,15 +221,18 @@ namespace IO.Prisavio.Client {
 			// here. That reference is deleted after the call. requestCode and callback are passed
 			// from their existing handles without a new reference.
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (requestCode);
-			__args [2] = new JValue (callback);
-			bool __rval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_, __args);
-			// Freed only after CallBooleanMethod returns, because Java may read the argument at
-			// any point during the call.
-			JNIEnv.DeleteLocalRef (native_action);
-			return __rval;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (callback);
+				bool __rval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_, __args);
+				return __rval;
+			} finally {
+				// Freed only after CallBooleanMethod returns, because Java may read the argument at
+				// any point during the call.
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_;
@@ -262,13 +265,16 @@ namespace IO.Prisavio.Client {
 			if (id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "requestFor", "(Lio/prisavio/client/Action;Ljava/lang/Long;Lkotlin/jvm/functions/Function1;)Z");
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (requestCode);
-			__args [2] = new JValue (callback);
-			bool __rval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_, __args);
-			JNIEnv.DeleteLocalRef (native_action);
-			return __rval;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (callback);
+				bool __rval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_, __args);
+				return __rval;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_;
@@ -300,12 +306,15 @@ namespace IO.Prisavio.Client {
 			if (id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_ == IntPtr.Zero)
 				id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_ = JNIEnv.GetMethodID (class_ref, "requestFor", "(Lio/prisavio/client/Action;Ljava/util/function/Consumer;)Z");
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (callback);
-			bool __rval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_, __args);
-			JNIEnv.DeleteLocalRef (native_action);
-			return __rval;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (callback);
+				bool __rval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_, __args);
+				return __rval;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_getLog;
@@ -444,11 +453,14 @@ namespace IO.Prisavio.Client {
 			// NewString creates a local reference that is deleted only after the call, since Java
 			// reads it during the call.
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			global::IO.Prisavio.Client.IProcessed __retval = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IProcessed> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __retval;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				global::IO.Prisavio.Client.IProcessed __retval = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IProcessed> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __retval;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate cb_requested;
@@ -507,11 +519,14 @@ namespace IO.Prisavio.Client {
 			if (id_requested_Ljava_lang_String_ == IntPtr.Zero)
 				id_requested_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requested", "(Ljava/lang/String;)Lio/prisavio/client/Request;");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			global::IO.Prisavio.Client.IRequest __retval = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __retval;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				global::IO.Prisavio.Client.IRequest __retval = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __retval;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 	}

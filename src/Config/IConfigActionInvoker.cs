@@ -94,11 +94,14 @@ namespace IO.Prisavio.Client.Config
 			// Only the result needs a new local handle, because the request is wrapped directly in
 			// a JValue; that handle is deleted once the call returns.
 			IntPtr native_result = JNIEnv.ToLocalJniHandle (result);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (request);
-			__args [1] = new JValue (native_result);
-			JNIEnv.CallVoidMethod  (Handle, id_onSuccess_Lio_prisavio_client_Request_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_result);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (request);
+				__args [1] = new JValue (native_result);
+				JNIEnv.CallVoidMethod  (Handle, id_onSuccess_Lio_prisavio_client_Request_Ljava_lang_Object_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_result);
+			}
 		}
 
 		static Delegate cb_onFailure_Lio_prisavio_client_Manager_Lio_prisavio_client_Request_Lio_prisavio_client_Failure_;

@@ -312,15 +312,18 @@ namespace IO.Prisavio.Client.Config {
 				id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_ = JNIEnv.GetMethodID (class_ref, "requestFor", "(Lio/prisavio/client/Action;Ljava/lang/Long;Ljava/util/function/Consumer;)Z");
 			// A null action yields a zero handle, which Java receives as null.
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (requestCode);
-			__args [2] = new JValue (callback);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_, __args);
-			// The local ref made for action is deleted only after the call, because Java reads it
-			// during the call. Deleting it first would pass a dangling reference.
-			JNIEnv.DeleteLocalRef (native_action);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (callback);
+				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_, __args);
+				return __ret;
+			} finally {
+				// The local ref made for action is deleted only after the call, because Java reads it
+				// during the call. Deleting it first would pass a dangling reference.
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_;
@@ -355,13 +358,16 @@ namespace IO.Prisavio.Client.Config {
 			// The same local-ref rule applies here: the handle is created before the call and
 			// deleted after it.
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (requestCode);
-			__args [2] = new JValue (callback);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_, __args);
-			JNIEnv.DeleteLocalRef (native_action);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (callback);
+				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_;
@@ -393,12 +399,15 @@ namespace IO.Prisavio.Client.Config {
 			if (id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_ == IntPtr.Zero)
 				id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_ = JNIEnv.GetMethodID (class_ref, "requestFor", "(Lio/prisavio/client/Action;Ljava/util/function/Consumer;)Z");
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (callback);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_, __args);
-			JNIEnv.DeleteLocalRef (native_action);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (callback);
+				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_getLog;
@@ -547,13 +556,16 @@ namespace IO.Prisavio.Client.Config {
 			// NewString creates a local ref owned by this method. It must outlive the call and is
 			// released afterwards.
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			global::IO.Prisavio.Client.IProcessed __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IProcessed> (JNIEnv.CallObjectMethod  (Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			// Releasing the string ref after the call keeps local refs from piling up when lookups
-			// run in a loop on one thread.
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				global::IO.Prisavio.Client.IProcessed __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IProcessed> (JNIEnv.CallObjectMethod  (Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				// Releasing the string ref after the call keeps local refs from piling up when lookups
+				// run in a loop on one thread.
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate cb_requested;
@@ -613,11 +625,14 @@ namespace IO.Prisavio.Client.Config {
 			// The string ref follows the same create, call, delete order as in Processed(string).
 			// The result handle is instead owned by the returned wrapper.
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 	}

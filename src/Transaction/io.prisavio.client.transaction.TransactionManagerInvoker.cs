@@ -235,15 +235,18 @@ namespace IO.Prisavio.Client.Transaction {
 			// A fresh local ref is made for the action because it is passed as a generic object,
 			// and it must be deleted after the call.
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (requestCode);
-			__args [2] = new JValue (callback);
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_, __args);
-			// Deleted only after CallBooleanMethod returns, since Java reads the argument during
-			// the call; deleting earlier would pass a dangling reference.
-			JNIEnv.DeleteLocalRef (native_action);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (callback);
+				bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Ljava_util_function_Consumer_, __args);
+				return __ret;
+			} finally {
+				// Deleted only after CallBooleanMethod returns, since Java reads the argument during
+				// the call; deleting earlier would pass a dangling reference.
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_;
@@ -272,13 +275,16 @@ namespace IO.Prisavio.Client.Transaction {
 			if (id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "requestFor", "(Lio/prisavio/client/Action;Ljava/lang/Long;Lkotlin/jvm/functions/Function1;)Z");
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (requestCode);
-			__args [2] = new JValue (callback);
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_, __args);
-			JNIEnv.DeleteLocalRef (native_action);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (callback);
+				bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_lang_Long_Lkotlin_jvm_functions_Function1_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_;
@@ -310,12 +316,15 @@ namespace IO.Prisavio.Client.Transaction {
 			if (id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_ == IntPtr.Zero)
 				id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_ = JNIEnv.GetMethodID (class_ref, "requestFor", "(Lio/prisavio/client/Action;Ljava/util/function/Consumer;)Z");
 			IntPtr native_action = JNIEnv.ToLocalJniHandle (action);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_action);
-			__args [1] = new JValue (callback);
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_, __args);
-			JNIEnv.DeleteLocalRef (native_action);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_action);
+				__args [1] = new JValue (callback);
+				bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requestFor_Lio_prisavio_client_Action_Ljava_util_function_Consumer_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
 		}
 
 		static Delegate cb_getLog;
@@ -451,13 +460,16 @@ namespace IO.Prisavio.Client.Transaction {
 			// The managed string is copied into a new Java string for the call; that local ref is
 			// owned here.
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			global::IO.Prisavio.Client.IProcessed __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IProcessed> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			// Released after the call returns, because the Java method needs the string for the
-			// whole call.
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				global::IO.Prisavio.Client.IProcessed __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IProcessed> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_processed_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Released after the call returns, because the Java method needs the string for the
+				// whole call.
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate cb_requested;
@@ -512,11 +524,14 @@ namespace IO.Prisavio.Client.Transaction {
 			if (id_requested_Ljava_lang_String_ == IntPtr.Zero)
 				id_requested_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requested", "(Ljava/lang/String;)Lio/prisavio/client/Request;");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_requested_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		/// <summary>
