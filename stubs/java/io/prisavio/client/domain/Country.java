@@ -1,5 +1,5 @@
 // Stand-in for the Prisavio SDK enum io.prisavio.client.domain.Country and its Country.Countries look-ups,
-// which the binding (src/Domain/Country_Countries.cs and the Country part) wraps.
+// which the binding (src/Domain/Country.Countries.cs and the Country part) wraps.
 package io.prisavio.client.domain;
 
 import java.util.ArrayList;
