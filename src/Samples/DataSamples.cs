@@ -106,7 +106,7 @@ namespace IO.Prisavio.Client.Samples
 					{
 						// Counts receipt requests across the whole list, so that at most three
 						// receipts are fetched per callback.
-						int n = 0;
+						int receiptRequests = 0;
 						for (int i = 0; i < transactions.Count; ++i)
 						{
 							// Destructure transaction
@@ -176,9 +176,9 @@ namespace IO.Prisavio.Client.Samples
 							);
 
 							log.Log("Transaction aid: (%s, %s, %s)",
-								aid.Aid,
-								aid.Name,
-								aid.Scheme
+								aidAid,
+								aidName,
+								aidScheme
 							);
 
 							// Value is logged raw, without decimal scaling; ForDisplay below
@@ -189,25 +189,25 @@ namespace IO.Prisavio.Client.Samples
 								amountCurrency
 							);
 
-							// The second ForDisplay argument picks the currency style: 1 for the
-							// ISO code, 2 for the symbol, 0 for no currency. For example, 1250 in
-							// DKK for Danish gives three variants of the same amount.
+							// The second ForDisplay argument picks the currency style: the ISO
+							// code, the symbol or no currency. For example, 1250 in DKK for
+							// Danish gives three variants of the same amount.
 							log.Log("Transaction amount display iso code:        %s = %s: '%s'",
 								displayCountry,
 								displayLocale,
-								amount.ForDisplay(displayLocale, 1)
+								amount.ForDisplay(displayLocale, Domain.Amount.DisplayCurrencyIsoCode)
 							);
 
 							log.Log("Transaction amount display symbol:          %s = %s: '%s'",
 								displayCountry,
 								displayLocale,
-								amount.ForDisplay(displayLocale, 2)
+								amount.ForDisplay(displayLocale, Domain.Amount.DisplayCurrencySymbol)
 							);
 
 							log.Log("Transaction amount display no currency:     %s = %s: '%s'",
 								displayCountry,
 								displayLocale,
-								amount.ForDisplay(displayLocale, 0)
+								amount.ForDisplay(displayLocale, Domain.Amount.DisplayCurrencyNone)
 							);
 
 							log.Log("Transaction amount localised currency name: %s = %s: '%s'",
@@ -244,7 +244,7 @@ namespace IO.Prisavio.Client.Samples
 							if (requestId != null)
 							{
 								// Get receipt
-								if (n++ < 3)
+								if (receiptRequests++ < 3)
 								{
 									GetTransactionCallSamples.GetReceiptSample(
 										client,
@@ -345,13 +345,11 @@ namespace IO.Prisavio.Client.Samples
 				}
 				else if (output is ITransaction transaction)
 				{
-					// The string is converted to a Java object so that the function returns the
-					// Java type the SDK expects.
-					return (Java.Lang.Object)("Transaction[" + transaction.RequestId + "]");
+					return "Transaction[" + transaction.RequestId + "]";
 				}
 				else if (output is IFailure failure)
 				{
-					return (Java.Lang.Object)("Failure[" + failure.RequestId + "]");
+					return "Failure[" + failure.RequestId + "]";
 				}
 				else
 				{
